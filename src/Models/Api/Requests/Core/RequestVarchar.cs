@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace EvviVel.Models.Api.Requests.Core
+{
+    /// <summary>
+    /// Запрос символьного набора текстов
+    /// </summary>
+    [DataContract]
+	public class RequestVarchar : RequestBase
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using EvviVel.Interfaces;
+using EvviVel.Models.API.Responses.Shared;
+
+namespace EvviVel.Models.API.Responses.ANJ
+{
+    /// <summary>
+    /// Each inner list in Result holds the hits for one query.
+    /// </summary>
+    public class ResponseSearchConceptList : IResponseBase<List<List<SearchConcept>>>
+    {
+        public Alert Alert { get; set; }
+        public List<List<SearchConcept>> Result { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic; 
+ 
+namespace EvviVel.Models.API.Responses.Billing
+{
+    /// <summary>
+    /// Alert plus the user id and that user's application names.
+    /// </summary>
+    public class AlertUserID
+    {
+        public Alert Alert { get; set; }
+        public uint UserId { get; set; }
+        public List<string> Applications { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic; 
+using EvviVel.Interfaces;
+using EvviVel.Models.API.Responses.Shared;
+
+namespace EvviVel.Models.API.Responses.Billing
+{
+    /// <summary>
+    /// Result stays null unless assigned; no empty list is created.
+    /// </summary>
+    public class ResponseUserServices : IResponseBase<List<UserService>>
+    {
+        public Alert Alert { get; set; }
+        public List<UserService> Result { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using EvviVel.Models.DataBase;
+
+namespace EvviVel.Models.Api.Responses.Core
+{
+    [DataContract()]
+    public class ResponseDescriptionsListDB
+    {
+        /// <summary>
+        /// Alert stays null unless set.
+        /// </summary>
+        [DataMember(Name = "alert", IsRequired = false)]
+        public Alert Alert { get; set; }
+        /// <summary>
+        /// Result maps identifier to a list of description rows and starts empty.
+        /// </summary>
+        [DataMember(Name = "result", IsRequired = false)]
+        public Dictionary<ulong, List<FieldsDescriptions>> Result { get; set; } = new Dictionary<ulong, List<FieldsDescriptions>>();
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace EvviVel.Models.API.Responses.Fields
+{
+    /// <summary>
+    /// Date-typed field row with the same layout as the other typed field rows.
+    /// </summary>
+    [DataContract]
+    public class FieldsDateDB
+    {        
+        [DataMember(Name = "lib")]
+        public ushort Lib { get; set; }
+
+        [DataMember(Name = "id")]
+        public uint Id { get; set; }
+
+        [DataMember(Name = "masterId")]
+        public uint MasterId { get; set; }
+
+        [DataMember(Name = "field")]
+        public string Field { get; set; }
+
+        /// <summary>
+        /// Value is non-nullable, so a missing date deserializes as DateTime.MinValue.
+        /// </summary>
+        [DataMember(Name = "value")]
+        public DateTime Value { get; set; }
+
+        [DataMember(Name = "weight")]
+        public byte Weight { get; set; }
+
+        [DataMember(Name = "sourceId")]
+        public uint? SourceId { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using EvviVel.Interfaces;
+using EvviVel.Models.DataBase;
+using System.Collections.Generic;
+using System.Data.Common;
+
+namespace EvviVel.Models.API.Responses.GARDELIA
+{
+    /// <summary>
+    /// Result has no initializer, so it is null until assigned; ResponseGetBelWhere starts with an
+    /// empty list instead.
+    /// </summary>
+    public class ResponseGetBelList : IResponseBase<List<FieldsBel>>
+    {
+        public Alert Alert { get; set; }
+
+        public List<FieldsBel> Result { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using EvviVel.Models.DataBase;
+
+namespace EvviVel.Models.Api.Responses.Gardelia
+{
+    /// <summary>
+    /// Result is a list of lists; each inner list is one group of rows.
+    /// </summary>
+    public class ResponseGetBoolean : Interfaces.IResponseBase<List<List<FieldsBoolean>>>
+    {
+        public Alert Alert { get; set; }
+        public List<List<FieldsBoolean>> Result { get; set; }
+    }
+}

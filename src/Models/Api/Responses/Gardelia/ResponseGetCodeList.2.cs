@@ -1,0 +1,17 @@
+using EvviVel.Interfaces;
+using EvviVel.Models.DataBase;
+using System.Collections.Generic;
+using System.Data.Common;
+
+namespace EvviVel.Models.API.Responses.GARDELIA
+{
+    /// <summary>
+    /// Result is a plain string list with no initializer, so it is null by default.
+    /// </summary>
+    public class ResponseGetCodeList : IResponseBase<List<string>>
+    {
+        public Alert Alert { get; set; }
+
+        public List<string> Result { get; set; }
+    }
+}

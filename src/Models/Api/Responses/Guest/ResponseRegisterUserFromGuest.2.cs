@@ -1,0 +1,10 @@
+namespace EvviVel.Models.API.Responses.Guest
+{
+    /// <summary>
+    /// The outcome is reported through the alert alone.
+    /// </summary>
+    public class ResponseRegisterUserFromGuest
+    {
+        public Alert Alert { get; set; }
+    }
+}

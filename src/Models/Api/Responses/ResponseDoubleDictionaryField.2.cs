@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using EvviVel.Models.API.Requests;
+using EvviVel.Models.API.Responses.Fields;
+
+namespace EvviVel.Models.API.Responses
+{
+	/// <summary>
+	/// Ответ с числовым значением
+	/// </summary>
+	[DataContract]
+	public class ResponseDoubleDictionaryField
+	{
+		/// <summary>
+		/// Сообщение о статусе запроса
+		/// </summary>
+		[DataMember(Name = "alert")]
+		public Alert Alert { get; set; } = null;
+
+		/// <summary>
+		/// Числовое значение
+		/// </summary>
+		[DataMember(Name = "result")]
+		public Dictionary<ulong, Dictionary<string, double>> Result { get; set; } = new Dictionary<ulong, Dictionary<string, double>>();
+	}
+}

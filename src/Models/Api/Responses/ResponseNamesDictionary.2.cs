@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace EvviVel.Models.API.Responses
+{
+	/// <summary>
+	/// Ответ с именами
+	/// </summary>
+	[DataContract]
+	public class ResponseNamesDictionary
+	{
+		/// <summary>
+		/// Сообщение о статусе запроса
+		/// </summary>
+		[DataMember(Name = "alert")]
+		public Alert Alert { get; set; } = null;
+
+		/// <summary>
+		/// Названия понятий
+		/// </summary>
+		[DataMember(Name = "result")]
+		public Dictionary<ulong, string> Result { get; set; } = new Dictionary<ulong, string>();
+	}
+}
