@@ -61,6 +61,7 @@ namespace EvviVel.Api
             {
                 Timeout = timeout
             };
+            httpClient.DefaultRequestHeaders.Add(headerUserAgentConst, userAgentConst);
 
             postFunc = PostAsyncNoRetry;
         }
@@ -70,6 +71,7 @@ namespace EvviVel.Api
             {
                 Timeout = timeout
             };
+            httpClient.DefaultRequestHeaders.Add(headerUserAgentConst, userAgentConst);
 
             // Only HttpRequestException is retried. An HttpClient timeout surfaces as
             // TaskCanceledException, and a non-success status code does not throw, so neither is
@@ -92,6 +94,7 @@ namespace EvviVel.Api
             {
                 Timeout = timeout
             };
+            httpClient.DefaultRequestHeaders.Add(headerUserAgentConst, userAgentConst);
 
             pipeline = new ResiliencePipelineBuilder().AddRetry(new Polly.Retry.RetryStrategyOptions
             {

@@ -1,7 +1,6 @@
 using System.Threading.Tasks;
 using EvviVel.Models.Api.Requests.Invitations;
 using EvviVel.Models.Api.Responses;
-using EvviVel.Models.Api.Responses.Invitations;
 
 namespace EvviVel.Interfaces.Controllers;
 

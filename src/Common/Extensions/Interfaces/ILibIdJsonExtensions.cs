@@ -31,7 +31,7 @@ namespace EvviVel.Common.Extensions.Interfaces
         /// <param name="lib">Библиотека.</param>
         /// <param name="id">Идентификатор концепта.</param>
         /// <returns>Удачное получение пары.</returns>
-        public static bool TryParseFromPropertyJson(string str, out ushort lib, out uint id)
+        public static bool TryParseFromPropertyJson(this string str, out ushort lib, out uint id)
         {
             lib = 0;
             id = 0;

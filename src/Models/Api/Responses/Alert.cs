@@ -1,10 +1,18 @@
 using EvviVel.Interfaces;
-using EvviVel.Loader;
 
-namespace EvviVel.Models.API.Responses
+namespace EvviVel.Models.Api.Responses
 {
 	public class Alert
 	{
+		/// <summary>
+		/// The code and level values that the other members set and that callers compare against.
+		/// </summary>
+		public static class Const
+		{
+			public const string Code200 = "200";
+			public const string LevelSuccess = "success";
+		}
+
 		/// <summary>
 		/// Code is kept as a string, so "200", "400", "500" and "202" are compared as text, not
 		/// numbers.
@@ -105,6 +113,11 @@ namespace EvviVel.Models.API.Responses
 				Sticky = sticky
 			};
 		}
+
+		/// <summary>
+		/// The code-500 error alert of GetInternalError, carrying the given message.
+		/// </summary>
+		public static Alert GetCode500(string message) => GetInternalError(message);
 
 		public static Alert GetInternalError(string message = "Внутренняя ошибка сервера, которая не входит в рамки остальных ошибок класса.", string title = "Internal Server Error", bool sticky = true)
 		{

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using EvviVel.Models.API.Responses.Fields;
 using EvviVel.Models.API.Responses.GARDELIA;
 using EvviVel.Models.DataBase;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using EvviVel.Models.API.Responses.Fields;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses
 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic; 
+using Alert = EvviVel.Models.Api.Responses.Alert;
  
 namespace EvviVel.Models.API.Responses.Billing
 {

@@ -2,6 +2,7 @@ using EvviVel.Interfaces;
 using EvviVel.Models.DataBase;
 using System.Collections.Generic;
 using System.Data.Common;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses.GARDELIA
 {

@@ -3,6 +3,7 @@ using System.Data.Common;
 using EvviVel.Models.API.Responses;
 using EvviVel.Models.API.Responses.Shared;
 using EvviVel.Models.DataBase;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses.GARDELIA
 {

@@ -2,6 +2,7 @@ using EvviVel.Interfaces;
 using System.Collections.Generic;
 using System.Data.Common;
 using EvviVel.Models.API.Responses;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses.GARDELIA
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using EvviVel.Models.API.Responses.Shared;
 using EvviVel.Models.DataBase;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses.GARDELIA
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using EvviVel.Models.API.Responses.Shared;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses.GARDELIA
 {

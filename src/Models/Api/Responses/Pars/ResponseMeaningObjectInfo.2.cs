@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using EvviVel.Interfaces;
 using EvviVel.Models.API.Responses.Shared;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses.Pars
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using EvviVel.Interfaces;
 using EvviVel.Models.API.Requests.Shared;
 using EvviVel.Models.API.Responses.Shared;
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses.Pars
 {

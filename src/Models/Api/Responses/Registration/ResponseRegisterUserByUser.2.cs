@@ -1,5 +1,6 @@
 using EvviVel.Interfaces;
 using EvviVel.Models.API.Requests.Registration; 
+using Alert = EvviVel.Models.Api.Responses.Alert;
 
 namespace EvviVel.Models.API.Responses.Registration
 {

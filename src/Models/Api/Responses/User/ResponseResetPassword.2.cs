@@ -1,3 +1,5 @@
+using Alert = EvviVel.Models.Api.Responses.Alert;
+
 namespace EvviVel.Models.API.Responses.User
 {
     /// <summary>

@@ -1,0 +1,108 @@
+using System.Net;
+using EvviVel.Api;
+using EvviVel.Models.Api.Requests.Anj;
+using EvviVel.Models.Api.Requests.Invitations;
+using Microsoft.Extensions.Logging;
+
+namespace EvviVel.Tests;
+
+/// <summary>
+/// Job 18: how GardeliaApiWeb's senders turn every outcome into a response or an Alert.
+/// </summary>
+public class TransportTests
+{
+    [Fact]
+    public async Task NullRequestIsAnsweredLocallyWith400AndNothingIsSent()
+    {
+        using var server = new TestServer();
+        using var api = server.Api();
+
+        var typed = api.Anj.SearchConcept(null!).Alert;
+        var bare = await api.InvitationsAsync.Invite(null!);
+
+        foreach (var alert in new[] { typed, bare })
+            Assert.Equal(("400", "BadRequest", "error", "Request is null"), (alert.Code, alert.Title, alert.Level, alert.Message));
+        Assert.Empty(server.Requests);
+    }
+
+    [Fact]
+    public async Task NonOkStatusBecomesCode500AlertAnd500CarriesItsBody()
+    {
+        using var server = new TestServer { Status = HttpStatusCode.NotFound, Body = "missing" };
+        using var api = server.Api();
+
+        var notFound = api.Anj.SearchConcept(new RequestSearchConcept()).Alert;
+        Assert.Equal(("500", "error", "HttpStatus is (404) Title = NotFound"), (notFound.Code, notFound.Level, notFound.Message));
+
+        server.Status = HttpStatusCode.InternalServerError;
+        server.Body = "boom";
+        var failed = await api.InvitationsAsync.Invite(new RequestInvite());
+        Assert.Equal("HttpStatus is (500) Title = InternalServerError\r\n\r\nboom", failed.Message);
+
+        // Only 200 counts as success.
+        server.Status = HttpStatusCode.Created;
+        Assert.Equal("HttpStatus is (201) Title = Created", (await api.AnjAsync.SearchConcept(new RequestSearchConcept())).Alert.Message);
+    }
+
+    [Fact]
+    public async Task UnreachableServerGivesTheExceptionAlert()
+    {
+        using var api = new GardeliaApiWeb($"http://127.0.0.1:{TestServer.FreePort()}/");
+
+        var typed = api.Anj.SearchConcept(new RequestSearchConcept()).Alert;
+        var bare = await api.InvitationsAsync.Invite(new RequestInvite());
+
+        foreach (var alert in new[] { typed, bare })
+            Assert.Equal(("Exception", "SendRequest.Post", "error"), (alert.Code, alert.Title, alert.Level));
+    }
+
+    [Fact]
+    public void KeySetOnTheRequestWinsAndAnEmptyOneIsFilledFromMainKeys()
+    {
+        using var server = new TestServer();
+        using var api = server.Api();
+
+        api.Anj.SearchConcept(new RequestSearchConcept { Key = "own" });
+        server.Last.Is("ANJ/SearchConcept", "own");
+
+        api.Anj.SearchConcept(new RequestSearchConcept { Key = "" });
+        server.Last.Is("ANJ/SearchConcept", "Anj.SearchConcept");
+        Assert.Equal("MicroServices BackEnd", server.Last.UserAgent);
+    }
+
+    [Fact]
+    public async Task TimeoutGivenAsTimeSpanOrMillisecondsEndsTheCallWithTheExceptionAlert()
+    {
+        using var server = new TestServer { Delay = TimeSpan.FromSeconds(5) };
+        using var bySpan = new GardeliaApiWeb(server.Url, TimeSpan.FromMilliseconds(200));
+        using var byMilliseconds = new GardeliaApiWeb(TestServer.NamedKeys(), server.Url, 200L);
+
+        Assert.Equal("Exception", bySpan.Anj.SearchConcept(new RequestSearchConcept()).Alert.Code);
+        Assert.Equal("Exception", (await byMilliseconds.AnjAsync.SearchConcept(new RequestSearchConcept())).Alert.Code);
+    }
+
+    [Fact]
+    public async Task RetryingSenderRetriesAFailedConnectionAndLogsEachRetry()
+    {
+        var logger = new RecordingLogger();
+        using var api = new GardeliaApiWeb($"http://127.0.0.1:{TestServer.FreePort()}/", 1, logger);
+
+        var alert = (await api.AnjAsync.SearchConcept(new RequestSearchConcept())).Alert;
+
+        Assert.Equal("Exception", alert.Code);
+        Assert.Single(logger.Warnings);
+        Assert.StartsWith("[Polly]", logger.Warnings[0]);
+    }
+
+    private sealed class RecordingLogger : ILogger<GardeliaApiWeb>
+    {
+        public List<string> Warnings { get; } = new();
+        public IDisposable? BeginScope<TState>(TState state) where TState : notnull => null;
+        public bool IsEnabled(LogLevel logLevel) => true;
+        public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, Exception? exception, Func<TState, Exception?, string> formatter)
+        {
+            if (logLevel == LogLevel.Warning)
+                Warnings.Add(formatter(state, exception));
+        }
+    }
+}
