@@ -4,6 +4,7 @@ using System.Text;
 using System.Text.Json;
 using EvviVel.Api;
 using EvviVel.Api.Keys;
+using Microsoft.Extensions.Logging;
 
 namespace EvviVel.Tests;
 
@@ -104,5 +105,47 @@ public sealed record Received(string Path, JsonElement Body, string? UserAgent)
     {
         Assert.Equal("/api/v2/" + path, Path);
         Assert.Equal(key, Key);
+    }
+}
+
+/// <summary>
+/// A listener and a GardeliaApiWeb over it for each test.
+/// </summary>
+public abstract class ApiTests : IDisposable
+{
+    protected readonly TestServer server = new();
+    protected readonly GardeliaApiWeb api;
+
+    protected ApiTests() => api = server.Api();
+
+    /// <summary>
+    /// Checks that the last request went to api/v2/path with the given key and that the
+    /// listener's answer came back.
+    /// </summary>
+    protected void Sent(string path, string? key, Models.Api.Responses.Alert alert, string message)
+    {
+        server.Last.Is(path, key);
+        Assert.Equal(message, alert.Message);
+    }
+
+    public void Dispose()
+    {
+        api.Dispose();
+        server.Dispose();
+    }
+}
+
+/// <summary>
+/// Keeps the warnings that the retrying sender logs, one for each retry.
+/// </summary>
+public sealed class RecordingLogger : ILogger<GardeliaApiWeb>
+{
+    public List<string> Warnings { get; } = new();
+    public IDisposable? BeginScope<TState>(TState state) where TState : notnull => null;
+    public bool IsEnabled(LogLevel logLevel) => true;
+    public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, Exception? exception, Func<TState, Exception?, string> formatter)
+    {
+        if (logLevel == LogLevel.Warning)
+            lock (Warnings) Warnings.Add(formatter(state, exception));
     }
 }

@@ -2,7 +2,6 @@ using System.Net;
 using EvviVel.Api;
 using EvviVel.Models.Api.Requests.Anj;
 using EvviVel.Models.Api.Requests.Invitations;
-using Microsoft.Extensions.Logging;
 
 namespace EvviVel.Tests;
 
@@ -92,17 +91,5 @@ public class TransportTests
         Assert.Equal("Exception", alert.Code);
         Assert.Single(logger.Warnings);
         Assert.StartsWith("[Polly]", logger.Warnings[0]);
-    }
-
-    private sealed class RecordingLogger : ILogger<GardeliaApiWeb>
-    {
-        public List<string> Warnings { get; } = new();
-        public IDisposable? BeginScope<TState>(TState state) where TState : notnull => null;
-        public bool IsEnabled(LogLevel logLevel) => true;
-        public void Log<TState>(LogLevel logLevel, EventId eventId, TState state, Exception? exception, Func<TState, Exception?, string> formatter)
-        {
-            if (logLevel == LogLevel.Warning)
-                Warnings.Add(formatter(state, exception));
-        }
     }
 }
