@@ -8,14 +8,11 @@ namespace EvviVel.Tests;
 /// <summary>
 /// Job 18: how GardeliaApiWeb's senders turn every outcome into a response or an Alert.
 /// </summary>
-public class TransportTests
+public class TransportTests : ApiTests
 {
     [Fact]
     public async Task NullRequestIsAnsweredLocallyWith400AndNothingIsSent()
     {
-        using var server = new TestServer();
-        using var api = server.Api();
-
         var typed = api.Anj.SearchConcept(null!).Alert;
         var bare = await api.InvitationsAsync.Invite(null!);
 
@@ -27,8 +24,8 @@ public class TransportTests
     [Fact]
     public async Task NonOkStatusBecomesCode500AlertAnd500CarriesItsBody()
     {
-        using var server = new TestServer { Status = HttpStatusCode.NotFound, Body = "missing" };
-        using var api = server.Api();
+        server.Status = HttpStatusCode.NotFound;
+        server.Body = "missing";
 
         var notFound = api.Anj.SearchConcept(new RequestSearchConcept()).Alert;
         Assert.Equal(("500", "error", "HttpStatus is (404) Title = NotFound"), (notFound.Code, notFound.Level, notFound.Message));
@@ -46,10 +43,10 @@ public class TransportTests
     [Fact]
     public async Task UnreachableServerGivesTheExceptionAlert()
     {
-        using var api = new GardeliaApiWeb($"http://127.0.0.1:{TestServer.FreePort()}/");
+        using var unreachable = new GardeliaApiWeb($"http://127.0.0.1:{TestServer.FreePort()}/");
 
-        var typed = api.Anj.SearchConcept(new RequestSearchConcept()).Alert;
-        var bare = await api.InvitationsAsync.Invite(new RequestInvite());
+        var typed = unreachable.Anj.SearchConcept(new RequestSearchConcept()).Alert;
+        var bare = await unreachable.InvitationsAsync.Invite(new RequestInvite());
 
         foreach (var alert in new[] { typed, bare })
             Assert.Equal(("Exception", "SendRequest.Post", "error"), (alert.Code, alert.Title, alert.Level));
@@ -58,9 +55,6 @@ public class TransportTests
     [Fact]
     public void KeySetOnTheRequestWinsAndAnEmptyOneIsFilledFromMainKeys()
     {
-        using var server = new TestServer();
-        using var api = server.Api();
-
         api.Anj.SearchConcept(new RequestSearchConcept { Key = "own" });
         server.Last.Is("ANJ/SearchConcept", "own");
 
@@ -72,24 +66,11 @@ public class TransportTests
     [Fact]
     public async Task TimeoutGivenAsTimeSpanOrMillisecondsEndsTheCallWithTheExceptionAlert()
     {
-        using var server = new TestServer { Delay = TimeSpan.FromSeconds(5) };
+        server.Delay = TimeSpan.FromSeconds(5);
         using var bySpan = new GardeliaApiWeb(server.Url, TimeSpan.FromMilliseconds(200));
         using var byMilliseconds = new GardeliaApiWeb(TestServer.NamedKeys(), server.Url, 200L);
 
         Assert.Equal("Exception", bySpan.Anj.SearchConcept(new RequestSearchConcept()).Alert.Code);
         Assert.Equal("Exception", (await byMilliseconds.AnjAsync.SearchConcept(new RequestSearchConcept())).Alert.Code);
-    }
-
-    [Fact]
-    public async Task RetryingSenderRetriesAFailedConnectionAndLogsEachRetry()
-    {
-        var logger = new RecordingLogger();
-        using var api = new GardeliaApiWeb($"http://127.0.0.1:{TestServer.FreePort()}/", 1, logger);
-
-        var alert = (await api.AnjAsync.SearchConcept(new RequestSearchConcept())).Alert;
-
-        Assert.Equal("Exception", alert.Code);
-        Assert.Single(logger.Warnings);
-        Assert.StartsWith("[Polly]", logger.Warnings[0]);
     }
 }

@@ -72,5 +72,6 @@ public class UserTests : ApiTests
 
         Assert.Equal("Exception", retrying.User.GetInfoKey(new RequestGetInfoKey()).Alert.Code);
         Assert.Single(logger.Warnings);
+        Assert.StartsWith("[Polly]", logger.Warnings[0]);
     }
 }
