@@ -90,7 +90,7 @@ namespace EvviVel.Api
             ecp = new Ecp(keys.Ecp, serverUri.AbsoluteUri, this.sendRequest);
             guest = new Guest(keys.Guest, serverUri.AbsoluteUri, this.sendRequest, this.sendRequestNoRetry);
             integration = new Integration(keys.Integration, serverUri.AbsoluteUri, this.sendRequest, this.sendRequestNoRetry);
-            invitations = new Invitations(keys.Invitations, serverUri.AbsoluteUri, this.sendRequestNoRetry);
+            invitations = new Invitations(keys.Invitations, serverUri.AbsoluteUri, this.sendRequest);
             pars = new Pars(keys.Pars, serverUri.AbsoluteUri, this.sendRequest);
             registration = new Registration(keys.Registration, serverUri.AbsoluteUri, this.sendRequest);
             gardelia = new Gardelia(keys.Gardelia, serverUri.AbsoluteUri, this.sendRequest, this.sendRequestNoRetry);
@@ -104,7 +104,7 @@ namespace EvviVel.Api
             integrationAsync = new IntegrationAsync(keys.Integration, serverUri.AbsoluteUri, this.sendRequest, this.sendRequestNoRetry);
             invitationsAsync = new InvitationsAsync(keys.Invitations, serverUri.AbsoluteUri, this.sendRequest);
             parsAsync = new ParsAsync(keys.Pars, serverUri.AbsoluteUri, this.sendRequest);
-            registrationAsync = new RegistrationAsync(keys.Registration, serverUri.AbsoluteUri, this.sendRequestNoRetry);
+            registrationAsync = new RegistrationAsync(keys.Registration, serverUri.AbsoluteUri, this.sendRequest);
             gardeliaAsync = new GardeliaAsync(keys.Gardelia, serverUri.AbsoluteUri, this.sendRequest, this.sendRequestNoRetry);
             userAsync = new UserAsync(keys.User, serverUri.AbsoluteUri, this.sendRequest, this.sendRequestNoRetry);
 

@@ -1,4 +1,4 @@
-namespace EvviVel.Api
+namespace EvviVel.API
 {
   /// <summary>
   /// Each section starts as a non-null instance, so callers can read Keys.Gardelia.GetName without a

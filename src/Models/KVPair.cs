@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 
@@ -44,10 +45,10 @@ public readonly struct KVPair<K, V> : IEquatable<KVPair<K, V>>
     }
 
     /// <inheritdoc/>
-    public override int GetHashCode() => key.GetHashCode();
+    public override int GetHashCode() => key?.GetHashCode() ?? 0;
     /// <inheritdoc/>
     public override bool Equals(object? obj) =>
         obj is KVPair<K, V> tgt && Equals(tgt);
     /// <inheritdoc/>
-    public bool Equals(KVPair<K, V> other) => key.Equals(other.Key);
+    public bool Equals(KVPair<K, V> other) => EqualityComparer<K>.Default.Equals(key, other.Key);
 }

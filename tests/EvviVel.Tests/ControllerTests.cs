@@ -1,3 +1,4 @@
+using EvviVel.Api;
 using EvviVel.Models.Api.Requests;
 using EvviVel.Models.Api.Requests.Anj;
 using EvviVel.Models.Api.Requests.Billing;
@@ -157,6 +158,11 @@ public class ControllerTests : ApiTests
         server.Answer("confirmed");
         var confirm = await api.InvitationsAsync.ConfirmInviteNewUser(new RequestConfirmInviteNewUser());
         Sent("InvitationsAsync/ConfirmInviteNewUser", "Invitations.ConfirmInviteNewUser", confirm, "confirmed");
+
+        // The blocking calls go through the sender built with the caller's timeout and retries.
+        server.Delay = TimeSpan.FromSeconds(5);
+        using var timed = new GardeliaApiWeb(server.Url, TimeSpan.FromMilliseconds(200), 1);
+        Assert.Equal("Exception", timed.Invitations.Invite(new RequestInvite()).Code);
     }
 
     [Fact]
@@ -182,5 +188,10 @@ public class ControllerTests : ApiTests
         server.Answer("user");
         var user = await api.RegistrationAsync.RegisterUserByUser(new RequestRegisterUserByUser());
         Sent("RegistrationAsync/RegisterUserByUser", "Registration.RegisterUserByUser", user.Alert, "user");
+
+        // The async calls go through the sender built with the caller's timeout and retries.
+        server.Delay = TimeSpan.FromSeconds(5);
+        using var timed = new GardeliaApiWeb(server.Url, TimeSpan.FromMilliseconds(200), 1);
+        Assert.Equal("Exception", (await timed.RegistrationAsync.Send(new RequestRegistrationSend())).Code);
     }
 }
