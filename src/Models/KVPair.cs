@@ -45,7 +45,7 @@ public readonly struct KVPair<K, V> : IEquatable<KVPair<K, V>>
     }
 
     /// <inheritdoc/>
-    public override int GetHashCode() => key?.GetHashCode() ?? 0;
+    public override int GetHashCode() => EqualityComparer<K>.Default.GetHashCode(key);
     /// <inheritdoc/>
     public override bool Equals(object? obj) =>
         obj is KVPair<K, V> tgt && Equals(tgt);
