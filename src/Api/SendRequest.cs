@@ -2,14 +2,15 @@ using Microsoft.Extensions.Logging;
 using Polly;
 using System;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Threading.Tasks;
 
 namespace EvviVel.Api
 {
     /// <summary>
-    /// Wraps one HttpClient and posts JSON. The constructor decides whether each post is sent once
-    /// or goes through a Polly retry pipeline.
+    /// Wraps one HttpClient and posts JSON under the caller's content type. The constructor decides
+    /// whether each post is sent once or goes through a Polly retry pipeline.
     /// </summary>
     public sealed class SendRequest : IDisposable
     {
@@ -165,11 +166,11 @@ namespace EvviVel.Api
 
         private async Task<HttpResponseMessage> PostAsyncNoRetry(Uri uri, object data, string? ContentType)
         {
-            return await httpClient.PostAsJsonAsync(uri, data);
+            return await httpClient.PostAsync(uri, JsonContent.Create(data, new MediaTypeHeaderValue(ContentType ?? contentTypeConst) { CharSet = "utf-8" }));
         }
         private async Task<HttpResponseMessage> PostAsyncRetry(Uri uri, object data, string? ContentType)
         {
-            return await pipeline.ExecuteAsync(async token => await httpClient.PostAsJsonAsync(uri, data));
+            return await pipeline.ExecuteAsync(async token => await httpClient.PostAsync(uri, JsonContent.Create(data, new MediaTypeHeaderValue(ContentType ?? contentTypeConst) { CharSet = "utf-8" })));
         }
     }
 }
