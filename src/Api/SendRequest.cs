@@ -170,7 +170,7 @@ namespace EvviVel.Api
         }
         private async Task<HttpResponseMessage> PostAsyncRetry(Uri uri, object data, string? ContentType)
         {
-            return await pipeline.ExecuteAsync(async token => await httpClient.PostAsync(uri, JsonContent.Create(data, new MediaTypeHeaderValue(ContentType ?? contentTypeConst) { CharSet = "utf-8" })));
+            return await pipeline.ExecuteAsync(async token => await PostAsyncNoRetry(uri, data, ContentType));
         }
     }
 }
