@@ -11,21 +11,21 @@ namespace EvviVel.Common
         /// <param name="lib">Идентификатор библиотеки.</param>
         /// <param name="id">Идентификатор концепта.</param>
         /// <returns>Длинный ключ.</returns>
-        public static ulong GetLongID(ushort lib, uint id) => id * 10_000UL + lib;
+        public static ulong GetLongID(ushort lib, uint id) => id * Consts.LongID_Dif + lib;
 
         /// <summary>
         /// Получает библиотеку.
         /// </summary>
         /// <param name="id">Длинный ключ концепта.</param>
         /// <returns>Идентификатор библиотеки.</returns>
-        public static ushort GetLib(ulong id) => (ushort)(id % 10_000UL);
+        public static ushort GetLib(ulong id) => (ushort)(id % Consts.LongID_Dif);
 
         /// <summary>
         /// Получает идентификатор концепта.
         /// </summary>
         /// <param name="id">Длинный ключ концепта.</param>
         /// <returns>Идентификатор концепта.</returns>
-        public static uint GetID(ulong id) => (uint)(id / 10_000UL);
+        public static uint GetID(ulong id) => (uint)(id / Consts.LongID_Dif);
 
         /// <summary>
         /// Получает пару: библиотека и идентификатор концепта.
