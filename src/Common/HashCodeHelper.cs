@@ -35,15 +35,15 @@ namespace EvviVel.Common
       unchecked
       {
         // An empty array never enters the loop and returns 0; a null array throws on args.Length.
-        ulong rol5 = 0u;
+        ulong hash = 0u;
         for (int i = 0; i < args.Length; i++)
         {
           // A negative value is sign-extended to 64 bits before the shift. A ulong shift count is
           // taken modulo 64, so the element at index 64 is shifted by 0 again.
-          rol5 ^= (ulong)args[i] << i;
+          hash ^= (ulong)args[i] << i;
         }
         // Only the low 32 bits survive the cast.
-        return (int)rol5;
+        return (int)hash;
       }
     }
 

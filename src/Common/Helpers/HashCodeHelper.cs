@@ -12,7 +12,7 @@ namespace EvviVel.Common.Helpers
         /// <param name="y">Хэш-код 2-го параметра</param>
         /// <returns>Объединённый хэш-код</returns>
         public static int Combine(int x, int y) =>
-            unchecked((int)(((long)y << 1) ^ x));
+            unchecked((y << 1) ^ x);
 
         /// <summary>
         /// Объединение хэш-кодов для нескольких параметров
