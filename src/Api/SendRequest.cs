@@ -148,7 +148,7 @@ namespace EvviVel.Api
         /// </summary>
         public async Task<(bool success, TResult? value, System.Net.HttpStatusCode statusCode, string? error)> PostAsync<TResult>(Uri uri, object data, string? ContentType = contentTypeConst)
         {
-            HttpResponseMessage responseMessage = await postFunc.Invoke(uri, data, (string)ContentType!);
+            HttpResponseMessage responseMessage = await postFunc.Invoke(uri, data, ContentType!);
 
             if (responseMessage.StatusCode == System.Net.HttpStatusCode.OK)                       //200
             {

@@ -15,7 +15,7 @@ public static class WebPostRequestHelper
     private static readonly string exception = "Exception";
     private static readonly string sendRequestPost = "SendRequest.Post";
     private static readonly string httpStatusNotOkIsPrefix = "HttpStatus is (";
-    private static readonly string httpStatusNotOkIsPosfix = ") Title = ";
+    private static readonly string httpStatusNotOkIsPostfix = ") Title = ";
     private static readonly string error = "error";
     private static readonly string code400 = "400";
     private static readonly string badRequest = "BadRequest";
@@ -28,7 +28,7 @@ public static class WebPostRequestHelper
         // A null request is answered locally with a 400 "BadRequest" alert and nothing is sent.
         if (request is null)
         {
-            var response02 = new TResponse
+            return new TResponse
             {
                 Alert = new Alert
                 {
@@ -38,8 +38,6 @@ public static class WebPostRequestHelper
                     Message = messageBadRequest
                 }
             };
-
-            return response02;
         }
 
         // The supplied key fills in only an empty request key, so a key already set on the request
@@ -69,7 +67,7 @@ public static class WebPostRequestHelper
                 // = NotFound"; only a 500 status appends the body message after a blank line.
                 response = new TResponse
                 {
-                    Alert = Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPosfix + httpStatusCode.ToString() 
+                    Alert = Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPostfix + httpStatusCode.ToString() 
                         + (httpStatusCode == System.Net.HttpStatusCode.InternalServerError ? "\r\n\r\n" + msg : string.Empty)) 
                 };
             }
@@ -103,7 +101,7 @@ public static class WebPostRequestHelper
     {
         if (request is null)
         {
-            var response02 = new TResponse
+            return new TResponse
             {
                 Alert = new Alert
                 {
@@ -113,8 +111,6 @@ public static class WebPostRequestHelper
                     Message = messageBadRequest
                 }
             };
-
-            return response02;
         }
 
         var response = default(TResponse);
@@ -132,7 +128,7 @@ public static class WebPostRequestHelper
             {
                 response = new TResponse
                 {
-                    Alert = Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPosfix + httpStatusCode.ToString()
+                    Alert = Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPostfix + httpStatusCode.ToString()
                         + (httpStatusCode == System.Net.HttpStatusCode.InternalServerError ? "\r\n\r\n" + msg : string.Empty))
                 };
             }
@@ -187,7 +183,7 @@ public static class WebPostRequestHelper
             {
                 return result;
             }
-            return Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPosfix + httpStatusCode.ToString()
+            return Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPostfix + httpStatusCode.ToString()
                         + (httpStatusCode == System.Net.HttpStatusCode.InternalServerError ? "\r\n\r\n" + msg : string.Empty));
         }
         catch (Exception e)
@@ -227,7 +223,7 @@ public static class WebPostRequestHelper
             {
                 return result;
             }
-            return Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPosfix + httpStatusCode.ToString()
+            return Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPostfix + httpStatusCode.ToString()
                 + (httpStatusCode == System.Net.HttpStatusCode.InternalServerError ? "\r\n\r\n" + msg : string.Empty));
         }
         catch (Exception e)
@@ -253,7 +249,7 @@ public static class WebPostRequestHelper
     {
         if (request is null)
         {
-            var response01 = new TResponse
+            return new TResponse
             {
                 Alert = new Alert
                 {
@@ -263,8 +259,6 @@ public static class WebPostRequestHelper
                     Message = messageBadRequest
                 }
             };
-
-            return response01;
         }
 
         if (string.IsNullOrEmpty(request.Key) && !string.IsNullOrEmpty(key))
@@ -281,7 +275,7 @@ public static class WebPostRequestHelper
             }
             return new TResponse
             {
-                Alert = Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPosfix + httpStatusCode.ToString()
+                Alert = Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPostfix + httpStatusCode.ToString()
                         + (httpStatusCode == System.Net.HttpStatusCode.InternalServerError ? "\r\n\r\n" + msg : string.Empty))
             };
         }
@@ -306,7 +300,7 @@ public static class WebPostRequestHelper
     {
         if (request is null)
         {
-            var response01 = new TResponse
+            return new TResponse
             {
                 Alert = new Alert
                 {
@@ -316,8 +310,6 @@ public static class WebPostRequestHelper
                     Message = messageBadRequest
                 }
             };
-
-            return response01;
         }
 
         try
@@ -329,7 +321,7 @@ public static class WebPostRequestHelper
             }
             return new TResponse
             {
-                Alert = Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPosfix + httpStatusCode.ToString()
+                Alert = Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPostfix + httpStatusCode.ToString()
                         + (httpStatusCode == System.Net.HttpStatusCode.InternalServerError ? "\r\n\r\n" + msg : string.Empty))
             };
         }
@@ -379,7 +371,7 @@ public static class WebPostRequestHelper
             {
                 return result;
             }
-            return Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPosfix + httpStatusCode.ToString()
+            return Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPostfix + httpStatusCode.ToString()
                 + (httpStatusCode == System.Net.HttpStatusCode.InternalServerError ? "\r\n\r\n" + msg : string.Empty));
         }
         catch (Exception e)
@@ -418,7 +410,7 @@ public static class WebPostRequestHelper
             {
                 return result;
             }
-            return Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPosfix + httpStatusCode.ToString()
+            return Alert.GetCode500(httpStatusNotOkIsPrefix + httpStatusCode.ToString("D") + httpStatusNotOkIsPostfix + httpStatusCode.ToString()
                 + (httpStatusCode == System.Net.HttpStatusCode.InternalServerError ? "\r\n\r\n" + msg : string.Empty));
         }
         catch (Exception e)
