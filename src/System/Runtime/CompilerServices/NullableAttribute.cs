@@ -19,18 +19,18 @@ namespace System.Runtime.CompilerServices
         /// </summary>
         public readonly byte[] NullableFlags;
 
-        public NullableAttribute(byte x)
+        public NullableAttribute(byte flag)
         {
-            NullableFlags = new[] { x };
+            NullableFlags = new[] { flag };
         }
 
         /// <summary>
         /// Keeps the array reference as passed, so later changes the caller makes to that array are
         /// visible here.
         /// </summary>
-        public NullableAttribute(byte[] x)
+        public NullableAttribute(byte[] flags)
         {
-            NullableFlags = x;
+            NullableFlags = flags;
         }
     }
 }
