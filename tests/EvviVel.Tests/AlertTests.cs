@@ -4,7 +4,7 @@ using EvviVel.Models.Api.Responses;
 namespace EvviVel.Tests;
 
 /// <summary>
-/// Job 21: the Alert factories, setters and extensions.
+/// The Alert factories, setters and extensions.
 /// </summary>
 public class AlertTests
 {

@@ -14,7 +14,7 @@ using EvviVel.Models.Api.Requests.Registration;
 namespace EvviVel.Tests;
 
 /// <summary>
-/// Jobs 1 to 13: one blocking and one async call of each controller job, through GardeliaApiWeb.
+/// One blocking and one async call of each controller, through GardeliaApiWeb.
 /// </summary>
 public class ControllerTests : ApiTests
 {

@@ -7,7 +7,7 @@ using HashCodeHelper = EvviVel.Common.Helpers.HashCodeHelper;
 namespace EvviVel.Tests;
 
 /// <summary>
-/// Job 19: the identifier types, their equality, order and long IDs.
+/// The identifier types, their equality, order and long IDs.
 /// </summary>
 public class IdentifierTests
 {

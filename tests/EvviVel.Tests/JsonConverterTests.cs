@@ -6,7 +6,7 @@ using EvviVel.Models;
 namespace EvviVel.Tests;
 
 /// <summary>
-/// Job 20: JsonConverterILibId, in object form and as a dictionary key.
+/// JsonConverterILibId, in object form and as a dictionary key.
 /// </summary>
 public class JsonConverterTests
 {

@@ -6,7 +6,7 @@ using EvviVel.Models.Api.Requests.Invitations;
 namespace EvviVel.Tests;
 
 /// <summary>
-/// Job 18: how GardeliaApiWeb's senders turn every outcome into a response or an Alert.
+/// How GardeliaApiWeb's senders turn every outcome into a response or an Alert.
 /// </summary>
 public class TransportTests : ApiTests
 {

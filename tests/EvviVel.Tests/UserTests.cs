@@ -4,7 +4,7 @@ using EvviVel.Models.Api.Requests.User;
 namespace EvviVel.Tests;
 
 /// <summary>
-/// Jobs 14 to 17: the User controllers, through GardeliaApiWeb.
+/// The User controllers, through GardeliaApiWeb.
 /// </summary>
 public class UserTests : ApiTests
 {
